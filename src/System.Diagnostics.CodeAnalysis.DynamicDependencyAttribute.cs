@@ -10,10 +10,10 @@ namespace System.Diagnostics.CodeAnalysis
         /// instance never changes after construction.
         /// </summary>
         [DebuggerNonUserCode]
-        public DynamicDependencyAttribute(DynamicallyAccessedMemberTypes MemberType, Type Type)
+        public DynamicDependencyAttribute(DynamicallyAccessedMemberTypes memberType, Type type)
         {
-            this.MemberType = MemberType;
-            this.Type = Type;
+            this.MemberType = memberType;
+            this.Type = type;
         }
 
         /// <summary>
